@@ -17,7 +17,7 @@ namespace Enterprise.Common.Localizing {
 			// An extension method can be called on a null receiver. Without this check, the
 			// failure would surface as a NullReferenceException at the GetResource call instead of
 			// an ArgumentNullException.
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ExceptionMessageBoxHeader");
 			return value;
 		}
@@ -28,13 +28,13 @@ namespace Enterprise.Common.Localizing {
 		/// interchangeable.
 		/// </summary>
 		public static string GetString_Installer_ExitDialog_Title(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ExitDialog_Title");
 			return value;
 		}
 
 		public static string GetString_Installer_ExitDialogDescription(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ExitDialogDescription");
 			return value;
 		}
@@ -44,25 +44,25 @@ namespace Enterprise.Common.Localizing {
 		/// key.
 		/// </summary>
 		public static string GetString_Installer_ExitDialogTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ExitDialogTitle");
 			return value;
 		}
 
 		public static string GetString_Installer_KscConsoleNotInstalled(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_KscConsoleNotInstalled");
 			return value;
 		}
 
 		public static string GetString_Installer_ManufacturerForARP(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ManufacturerForARP");
 			return value;
 		}
 
 		public static string GetString_Installer_NetFrameworkNotFound(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_NetFrameworkNotFound");
 			return value;
 		}
@@ -72,19 +72,19 @@ namespace Enterprise.Common.Localizing {
 		/// titles below.
 		/// </summary>
 		public static string GetString_Installer_ProgressDlg_Title(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlg_Title");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgProgressBar(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgProgressBar");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgStatusLabel(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgStatusLabel");
 			return value;
 		}
@@ -94,49 +94,49 @@ namespace Enterprise.Common.Localizing {
 		/// changing, installing, removing and repairing.
 		/// </summary>
 		public static string GetString_Installer_ProgressDlgTextChanging(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTextChanging");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTextInstalling(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTextInstalling");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTextRemoving(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTextRemoving");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTextRepairing(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTextRepairing");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTitleChanging(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTitleChanging");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTitleInstalling(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTitleInstalling");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTitleRemoving(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTitleRemoving");
 			return value;
 		}
 
 		public static string GetString_Installer_ProgressDlgTitleRepairing(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_ProgressDlgTitleRepairing");
 			return value;
 		}
@@ -145,7 +145,7 @@ namespace Enterprise.Common.Localizing {
 		/// UserExit_Title and UserExitTitle are two separate keys, like the ExitDialog pair.
 		/// </summary>
 		public static string GetString_Installer_UserExit_Title(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_UserExit_Title");
 			return value;
 		}
@@ -155,19 +155,19 @@ namespace Enterprise.Common.Localizing {
 		/// nothing here joins them.
 		/// </summary>
 		public static string GetString_Installer_UserExitDescription1(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_UserExitDescription1");
 			return value;
 		}
 
 		public static string GetString_Installer_UserExitDescription2(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_UserExitDescription2");
 			return value;
 		}
 
 		public static string GetString_Installer_UserExitTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_UserExitTitle");
 			return value;
 		}
@@ -176,7 +176,7 @@ namespace Enterprise.Common.Localizing {
 		/// VerifyReadyDlg_Title is separate from the per-operation VerifyReadyDlg title keys below.
 		/// </summary>
 		public static string GetString_Installer_VerifyReadyDlg_Title(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlg_Title");
 			return value;
 		}
@@ -186,73 +186,73 @@ namespace Enterprise.Common.Localizing {
 		/// key and a Title key.
 		/// </summary>
 		public static string GetString_Installer_VerifyReadyDlgChange(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgChange");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgChangeText(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgChangeText");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgChangeTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgChangeTitle");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgInstall(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgInstall");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgInstallText(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgInstallText");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgInstallTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgInstallTitle");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgRemove(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgRemove");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgRemoveText(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgRemoveText");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgRemoveTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgRemoveTitle");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgRepair(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgRepair");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgRepairText(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgRepairText");
 			return value;
 		}
 
 		public static string GetString_Installer_VerifyReadyDlgRepairTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_VerifyReadyDlgRepairTitle");
 			return value;
 		}
@@ -261,19 +261,19 @@ namespace Enterprise.Common.Localizing {
 		/// WelcomeDlg_Title and WelcomeDlgTitle are separate keys.
 		/// </summary>
 		public static string GetString_Installer_WelcomeDlg_Title(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_WelcomeDlg_Title");
 			return value;
 		}
 
 		public static string GetString_Installer_WelcomeDlgDescription(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_WelcomeDlgDescription");
 			return value;
 		}
 
 		public static string GetString_Installer_WelcomeDlgTitle(this IResourceProvider resourceProvider) {
-			if (resourceProvider == null) throw new ArgumentNullException("resourceProviders!");
+			if (resourceProvider == null) throw new ArgumentNullException("resourceProvider");
 			string value = (string)resourceProvider.GetResource("Installer_WelcomeDlgTitle");
 			return value;
 		}
