@@ -8,7 +8,7 @@ namespace Enterprise.Tests {
 	using Xunit;
 
 	/// <summary>
-	/// The four jobs of the library: Ksc strings, typed accessors, combining factories, localizing.
+	/// Tests of the Ksc strings, the typed accessors, combining factories and localizing.
 	/// </summary>
 	public class ResourceProviderTests {
 		private static readonly IResourceProviderFactory testStrings =
